@@ -122,12 +122,14 @@ namespace teldaLix
             this.newToolStripMenuItem.Image = global::teldaLix.Properties.Resources.file48;
             this.newToolStripMenuItem.Name = "newToolStripMenuItem";
             resources.ApplyResources(this.newToolStripMenuItem, "newToolStripMenuItem");
+            this.newToolStripMenuItem.Click += new System.EventHandler(this.ToolStripButtonNewClick);
             // 
             // openToolStripMenuItem
             // 
             this.openToolStripMenuItem.Image = global::teldaLix.Properties.Resources.folder;
             this.openToolStripMenuItem.Name = "openToolStripMenuItem";
             resources.ApplyResources(this.openToolStripMenuItem, "openToolStripMenuItem");
+            this.openToolStripMenuItem.Click += new System.EventHandler(this.ToolStripButtonOpenFileClick);
             // 
             // toolStripSeparator4
             // 

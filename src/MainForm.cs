@@ -52,7 +52,7 @@ namespace teldaLix
             // do not duplicate entries.
             toolStripComboBoxSchemaFiles.Items.Clear();
 
-            string[] schemafiles = Settings.Default.LastLoadedSchemaFile.Split(',');
+            string[] schemafiles = Settings.Default.LastLoadedSchemaFile.Split(new[] {','}, StringSplitOptions.RemoveEmptyEntries);
 
             foreach (string schemafile in schemafiles)
             {
@@ -67,7 +67,7 @@ namespace teldaLix
                         // Passing startup=true stops DeleteSchema from calling LoadSchemaList
                         // again while this loop is still filling the combo.
                         DeleteSchema(schemafile, true);
-                        break;
+                        continue;
                     }
                 }
                 toolStripComboBoxSchemaFiles.Items.Add(schemafile);

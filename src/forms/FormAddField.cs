@@ -128,7 +128,7 @@ namespace teldaLix.forms
 		/// Numbering is counted separately for each type, so field and copyField rows can share
 		/// numbers. The first field gets 11.
 		/// </summary>
-		private int GetMaxValueOfType(DataTable dataTable,string type) {
+		internal static int GetMaxValueOfType(DataTable dataTable,string type) {
 			int result=10;
 			
 			foreach (DataRow loopRow in dataTable.Select("type='" + type + "'")) {
