@@ -22,11 +22,6 @@ namespace teldaLix.Tests
             return (T)owner.GetType().GetField(field, Any).GetValue(owner);
         }
 
-        public static void Set(object owner, string field, object value)
-        {
-            owner.GetType().GetField(field, Any).SetValue(owner, value);
-        }
-
         /// <summary>Calls an event handler of the form, as a click does.</summary>
         public static void Click(object owner, string handler)
         {
