@@ -66,7 +66,7 @@ namespace teldaLix.Properties
         /// A second place that carries the same version file.
         /// </summary>
         [ApplicationScopedSetting]
-        [DefaultSettingValue("https://update.schemaeditor-home.example/version.txt")]
+        [DefaultSettingValue("https://www.schemaeditor-home.example/mirror/version.txt")]
         public string Update_CheckUrl2
         {
             get { return (string)this["Update_CheckUrl2"]; }
