@@ -176,8 +176,9 @@ namespace teldaLix
                 {
                     // New paths are put at the front of the stored string. The combo is Sorted, so
                     // the displayed order is alphabetical regardless.
-                    Settings.Default.LastLoadedSchemaFile = dlg.FileName + "," + Settings.Default.LastLoadedSchemaFile;
+                    Settings.Default.LastLoadedSchemaFile = (dlg.FileName + "," + Settings.Default.LastLoadedSchemaFile).TrimEnd(',');
                     Settings.Default.Save();
+                    toolStripComboBoxSchemaFiles.Items.Add(dlg.FileName);
                 }
                 // Setting Text fires TextChanged, and that handler loads the file.
                 toolStripComboBoxSchemaFiles.Text = dlg.FileName;
@@ -547,7 +548,7 @@ namespace teldaLix
                 }
                 if (fileIsNew)
                 {
-                    Settings.Default.LastLoadedSchemaFile = dlg.FileName + "," + Settings.Default.LastLoadedSchemaFile;
+                    Settings.Default.LastLoadedSchemaFile = (dlg.FileName + "," + Settings.Default.LastLoadedSchemaFile).TrimEnd(',');
                     Settings.Default.Save();
                     // The combo is rebuilt only when the path is new. For a path already in the
                     // list, only the text changes.
@@ -616,10 +617,9 @@ namespace teldaLix
             if (result == DialogResult.Yes)
             {
                 string newsettings = Settings.Default.LastLoadedSchemaFile;
-                // Worked example: removing "b.xml" from "a.xml,b.xml,c.xml" leaves "a.xml,,c.xml",
-                // and the next line turns that into "a.xml,c.xml". Removing "a.xml" leaves
-                // ",b.xml,c.xml", and the trim turns that into "b.xml,c.xml".
-                newsettings = newsettings.Replace(schemafile, "");
+                // Only whole entries are removed: taking "b.xml" from "a.xml,b.xml,c.xml,b.xml.bak"
+                // leaves "a.xml,c.xml,b.xml.bak". The next two lines tidy away empty entries.
+                newsettings = string.Join(",", Array.FindAll(newsettings.Split(','), s => s != schemafile));
                 newsettings = newsettings.Replace(",,", ",");
                 newsettings = newsettings.Trim(',');
                 Settings.Default.LastLoadedSchemaFile = newsettings;

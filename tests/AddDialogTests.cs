@@ -43,14 +43,14 @@ namespace teldaLix.Tests
         }
 
         [Fact]
-        public void CopyFieldDialogMakesACopyFieldRow()
+        public void CopyFieldDialogMakesACopyFieldRowFromAChosenAndATypedField()
         {
             DataTable table = LoadedTable();
             var dialog = new FormAddCopyField { DataTable = table };
             dialog.Show();
             Ui.Get<ComboBox>(dialog, "comboBoxSourceFields").SelectedItem = "id";
-            Ui.Get<ComboBox>(dialog, "comboBoxDestinationFields").SelectedItem = "body";
-            AssertRow(Save(dialog), "copyField", 12, "id", "<copyField source=\"id\" dest=\"body\" />");
+            Ui.Get<ComboBox>(dialog, "comboBoxDestinationFields").Text = "id_s";
+            AssertRow(Save(dialog), "copyField", 12, "id", "<copyField source=\"id\" dest=\"id_s\" />");
         }
 
         [Fact]

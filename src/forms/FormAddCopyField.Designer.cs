@@ -63,6 +63,7 @@ namespace teldaLix.forms
 			resources.ApplyResources(this.comboBoxSourceFields, "comboBoxSourceFields");
 			this.comboBoxSourceFields.Name = "comboBoxSourceFields";
 			this.comboBoxSourceFields.SelectedIndexChanged += new System.EventHandler(this.ComboBoxSourceFieldsSelectedIndexChanged);
+			this.comboBoxSourceFields.TextChanged += new System.EventHandler(this.ComboBoxSourceFieldsSelectedIndexChanged);
 			// 
 			// labelSourceField
 			// 
@@ -80,6 +81,7 @@ namespace teldaLix.forms
 			resources.ApplyResources(this.comboBoxDestinationFields, "comboBoxDestinationFields");
 			this.comboBoxDestinationFields.Name = "comboBoxDestinationFields";
 			this.comboBoxDestinationFields.SelectedIndexChanged += new System.EventHandler(this.ComboBoxDestinationFieldsSelectedIndexChanged);
+			this.comboBoxDestinationFields.TextChanged += new System.EventHandler(this.ComboBoxDestinationFieldsSelectedIndexChanged);
 			// 
 			// label1
 			// 

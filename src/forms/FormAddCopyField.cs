@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Security;
 using System.Windows.Forms;
 using teldaLix.special;
 
@@ -45,13 +46,13 @@ namespace teldaLix.forms
 			string xmlString="<copyField";
 
 			if (comboBoxSourceFields.Text!="") {
-				xmlString+=" source=\"" + comboBoxSourceFields.Text + "\"";
+				xmlString+=" source=\"" + SecurityElement.Escape(comboBoxSourceFields.Text) + "\"";
 			}
 			if (comboBoxDestinationFields.Text!="") {
-				xmlString+=" dest=\"" + comboBoxDestinationFields.Text + "\"";
+				xmlString+=" dest=\"" + SecurityElement.Escape(comboBoxDestinationFields.Text) + "\"";
 			}
 			if (textBoxMaxChars.Text!="") {
-				xmlString+=" maxChars=\"" + textBoxMaxChars.Text + "\"";
+				xmlString+=" maxChars=\"" + SecurityElement.Escape(textBoxMaxChars.Text) + "\"";
 			}
 			xmlString+=" />";
 

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Security;
 using System.Windows.Forms;
 using teldaLix.special;
 
@@ -41,10 +42,10 @@ namespace teldaLix.forms
 			string xmlString="<dynamicField";
 
 			if (textBoxName.Text!="") {
-				xmlString+=" name=\"" + textBoxName.Text + "\"";
+				xmlString+=" name=\"" + SecurityElement.Escape(textBoxName.Text) + "\"";
 			}
 			if (comboBoxFieldTypes.Text!="") {
-				xmlString+=" type=\"" + comboBoxFieldTypes.Text + "\"";
+				xmlString+=" type=\"" + SecurityElement.Escape(comboBoxFieldTypes.Text) + "\"";
 			}
 			xmlString+=" />";
 

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Security;
 using System.Windows.Forms;
 using teldaLix.special;
 
@@ -86,13 +87,13 @@ namespace teldaLix.forms
 			string xmlString="<field";
 
 			if (textBoxName.Text!="") {
-				xmlString+=" name=\"" + textBoxName.Text + "\"";
+				xmlString+=" name=\"" + SecurityElement.Escape(textBoxName.Text) + "\"";
 			}
 			if (textBoxDefault.Text!="") {
-				xmlString+=" default=\"" + textBoxDefault.Text + "\"";
+				xmlString+=" default=\"" + SecurityElement.Escape(textBoxDefault.Text) + "\"";
 			}
 			if (comboBoxFieldTypes.Text!="") {
-				xmlString+=" type=\"" + comboBoxFieldTypes.Text + "\"";
+				xmlString+=" type=\"" + SecurityElement.Escape(comboBoxFieldTypes.Text) + "\"";
 			}
 			if (radioButtonIndexFalse.Checked) {
 				xmlString+=" indexed=\"false\"";

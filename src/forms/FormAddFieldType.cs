@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Security;
 using System.Windows.Forms;
 using teldaLix.special;
 
@@ -39,10 +40,10 @@ namespace teldaLix.forms
 			string xmlString="<fieldType";
 
 			if (textBoxName.Text!="") {
-				xmlString+=" name=\"" + textBoxName.Text + "\"";
+				xmlString+=" name=\"" + SecurityElement.Escape(textBoxName.Text) + "\"";
 			}
 			if (textBoxClass.Text!="") {
-				xmlString+=" class=\"" + textBoxClass.Text + "\"";
+				xmlString+=" class=\"" + SecurityElement.Escape(textBoxClass.Text) + "\"";
 			}
 			xmlString+=" />";
 
