@@ -58,7 +58,7 @@ namespace teldaLix
             {
                 if (Settings.Default.StartupCheckSchemas && !File.Exists(schemafile))
                 {
-                    DialogResult dr = MessageBox.Show(teldaLix.Properties.Resources.The_following_schema_file_is_not_available_ + Environment.NewLine +
+                    DialogResult dr = MessageBox.Show(Resources.The_following_schema_file_is_not_available_ + Environment.NewLine +
                                                       schemafile + Environment.NewLine +
                                                       Resources.Would_you_like_to_delete_it_from_list_, Resources.File_not_found,
                                                       MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
@@ -93,7 +93,7 @@ namespace teldaLix
         {
             // This runs on a worker thread and touches no controls. The result is only read back
             // through Settings in RunWorkerCompleted.
-            var api = new special.UpdateApi();
+            var api = new UpdateApi();
             api.CheckForUpdates();
             if (!Settings.Default.Update_Available)
             {
@@ -109,7 +109,7 @@ namespace teldaLix
             // the status labels can be changed here.
             if (Settings.Default.Update_Available)
             {
-                toolStripStatusLabelUpdate.Text = teldaLix.Properties.Resources.Update_VersionAvailable;
+                toolStripStatusLabelUpdate.Text = Resources.Update_VersionAvailable;
                 // IsLink also gates the click handler, which opens the update page only while this
                 // is true.
                 toolStripStatusLabelUpdate.IsLink = true;
@@ -118,7 +118,7 @@ namespace teldaLix
             }
             else
             {
-                toolStripStatusLabelUpdate.Text = teldaLix.Properties.Resources.Update_VersionNotAvailable;
+                toolStripStatusLabelUpdate.Text = Resources.Update_VersionNotAvailable;
                 toolStripStatusLabelUpdate.IsLink = false;
                 statusStrip1.Update();
             }
