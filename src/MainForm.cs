@@ -344,13 +344,13 @@ namespace teldaLix
                     // goes under the first top-level node.
                     var pos = 0;
 
-                    foreach (TreeNode pp in treeViewSchema.Nodes)
+                    foreach (TreeNode categoryNode in treeViewSchema.Nodes)
                     {
                         // The comparison is exact and case-sensitive, and if several nodes match,
                         // the last one wins.
-                        if (pp.Text == "Fields")
+                        if (categoryNode.Text == "Fields")
                         {
-                            pos = pp.Index;
+                            pos = categoryNode.Index;
 
                         }
                     }
@@ -387,13 +387,13 @@ namespace teldaLix
                     _dataTable.Rows.Add(f.NewDataRow);
                     var pos = 0;
 
-                    foreach (TreeNode pp in treeViewSchema.Nodes)
+                    foreach (TreeNode categoryNode in treeViewSchema.Nodes)
                     {
                         // Unlike "Fields", this category text starts in lower case, and the match
                         // is case-sensitive.
-                        if (pp.Text == "copyFields")
+                        if (categoryNode.Text == "copyFields")
                         {
-                            pos = pp.Index;
+                            pos = categoryNode.Index;
                         }
                     }
 
@@ -426,13 +426,13 @@ namespace teldaLix
                     _dataTable.Rows.Add(f.NewDataRow);
                     var pos = 0;
 
-                    foreach (TreeNode pp in treeViewSchema.Nodes)
+                    foreach (TreeNode categoryNode in treeViewSchema.Nodes)
                     {
                         // The category text must match "dynamicFields" exactly, or the node falls
                         // back to the first top-level node.
-                        if (pp.Text == "dynamicFields")
+                        if (categoryNode.Text == "dynamicFields")
                         {
-                            pos = pp.Index;
+                            pos = categoryNode.Index;
                         }
                     }
 
@@ -465,13 +465,13 @@ namespace teldaLix
                     _dataTable.Rows.Add(f.NewDataRow);
                     var pos = 0;
 
-                    foreach (TreeNode pp in treeViewSchema.Nodes)
+                    foreach (TreeNode categoryNode in treeViewSchema.Nodes)
                     {
                         // The category text must match "fieldTypes" exactly, or the node falls
                         // back to the first top-level node.
-                        if (pp.Text == "fieldTypes")
+                        if (categoryNode.Text == "fieldTypes")
                         {
-                            pos = pp.Index;
+                            pos = categoryNode.Index;
                         }
                     }
 
